@@ -1,0 +1,11 @@
+using System;
+
+namespace BELDARIO.Exam.Enum
+{
+    public enum Enum_ActiveFlag
+    {
+        Disable = 0,
+        Normal = 3,
+        Deleted = 4
+    }
+}
