@@ -1,7 +1,6 @@
 using BELDARIO.Exam.Enum;
 using Framework.Model.Criterion;
 using System;
-using Framework.Model.Interface;
 using System.Collections.Generic;
 using Framework.Model;
 

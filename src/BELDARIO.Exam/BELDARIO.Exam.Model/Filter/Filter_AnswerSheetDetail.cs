@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BELDARIO.Exam.Enum;
-using Framework.Model.Filter;
 
 namespace BELDARIO.Exam.Model.Filter
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Framework.Model.Filter;
 using Framework.Model.Criterion;
 
 namespace BELDARIO.Exam.Model.Filter

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BELDARIO.Exam.Model.Entity;
 using BELDARIO.Exam.Enum;
-using Framework.Core;
 
 namespace BELDARIO.Exam.Model.BizModel
 {

@@ -1,4 +1,3 @@
-using Framework.Excel;
 using Framework.Model;
 
 namespace BELDARIO.Exam.Model.Entity

@@ -1,5 +1,4 @@
 using System;
-using Framework.Exceptions;
 using BELDARIO.Exam.Enum;
 namespace BELDARIO.Exam.Model.Entity
 {

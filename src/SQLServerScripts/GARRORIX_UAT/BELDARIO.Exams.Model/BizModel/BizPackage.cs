@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BELDARIO.Exam.Model.Entity;
-using Framework.Core;
 
 namespace BELDARIO.Exam.Model.BizModel
 {

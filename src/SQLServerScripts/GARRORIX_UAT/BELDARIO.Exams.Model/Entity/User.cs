@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BELDARIO.Exam.Enum;
 using Framework.Model;
-using Framework.Core;
 
 namespace BELDARIO.Exam.Model.Entity
 {

@@ -1,4 +1,5 @@
 using Framework.Model;
+using BELDARIO.Exam.Enum;
 
 namespace BELDARIO.Exam.Model.Entity
 {
