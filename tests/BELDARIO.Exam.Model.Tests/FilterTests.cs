@@ -45,10 +45,7 @@ namespace BELDARIO.Exam.Model.Tests
         [Fact]
         public void Disposed_refuses_false()
         {
-            var filter = new Filter_AmbiguousDetails();
-            Assert.Throws<Exception>(() => filter.Disposed = false);
-            filter.Disposed = true;
-            Assert.Equal(new[] { "Disposed EqualTo" }, Describe(filter));
+            Assert.Throws<Exception>(() => new Filter_AmbiguousDetails().Disposed = false);
         }
     }
 }

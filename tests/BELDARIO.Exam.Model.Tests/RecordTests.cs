@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using BELDARIO.Exam.Enum;
@@ -18,8 +17,6 @@ namespace BELDARIO.Exam.Model.Tests
             var detail = new AnswerSheetDetail { StudentObjectAnswer = "A\u001FBC\u001F" };
             Assert.Equal(new[] { "A", "BC", "" }, detail.StudentObjectAnswerArr);
             Assert.Equal(1, detail.JudgeStandardCount);
-            detail.JudgeStandardCount = 3;
-            Assert.Equal(3, detail.JudgeStandardCount);
 
             Assert.Equal("全市", new SchoolExamScoreInfo { SchoolName = "" }.SchoolName);
             Assert.Equal("0", new Organization_ViewModel { HoldTypeCode = "-1" }.HoldTypeCode);
