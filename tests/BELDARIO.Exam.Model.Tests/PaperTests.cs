@@ -22,6 +22,11 @@ namespace BELDARIO.Exam.Model.Tests
 
             Assert.Equal(new[] { 1, 2 }, param.PaperParamConfigObj.KPs);
             Assert.Equal(15, param.TotalProblemsCount);
+
+            var assigned = new PaperParam<PaperParam_Quick> { PaperParamSolution = basic.PaperParamSolution };
+            Assert.Equal(new[] { 1, 2 }, assigned.PaperParamConfigObj.KPs);
+            assigned.PaperParamConfigObj.KPs.Add(3);
+            Assert.Contains("\"KPs\":[1,2,3]", assigned.PaperParamSolution);
         }
 
         [Fact]

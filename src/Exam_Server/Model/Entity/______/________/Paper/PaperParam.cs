@@ -78,10 +78,10 @@ namespace BELDARIO.Exam.Model.Entity
                 if (_paperParamConfigObj == null || paperParamSolutionChanged)
                 {
                     _paperParamConfigObj = TransferToObject(PaperParamSolution);
-                    paperParamSolutionChanged = false;
                 }
                 TotalProblemsCount = _paperParamConfigObj.GetTotalProblemCount();
                 PaperParamSolution =TransferToJson(_paperParamConfigObj);
+                paperParamSolutionChanged = false;
                 return _paperParamConfigObj;
             }
             set
@@ -89,6 +89,7 @@ namespace BELDARIO.Exam.Model.Entity
                 _paperParamConfigObj = value;
                 TotalProblemsCount = _paperParamConfigObj.GetTotalProblemCount();
                 PaperParamSolution =TransferToJson(_paperParamConfigObj);
+                paperParamSolutionChanged = false;
             }
         }
         

@@ -93,7 +93,7 @@ namespace BELDARIO.Exam.Model.Entity
         {
             get
             {
-                if (_paperParamSolution != null)
+                if (_paperParamSolution != null && !paperParamSolutionChanged)
                 {
                     _paperParamSolution = GetPaperamSolution();
                 }
