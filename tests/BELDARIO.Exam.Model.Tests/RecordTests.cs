@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using BELDARIO.Exam.Enum;
@@ -13,6 +14,13 @@ namespace BELDARIO.Exam.Model.Tests
         {
             var problem = new Problem { Difficulty = 0.456, Discrimination = 37, RightCount = 3, WrongCount = 4 };
             Assert.Equal((0.45, 0.37, 7), (problem.Difficulty.Value, problem.Discrimination.Value, problem.UsedCount.Value));
+            problem.ModifiedDifficulty = null;
+            problem.ModifiedDiscrimination = null;
+            Assert.Null(problem.ModifiedDifficulty ?? problem.ModifiedDiscrimination);
+            Assert.Null(new BaseCode().Name);
+            var start = new DateTime(2026, 12, 11, 8, 0, 0);
+            Assert.Equal(start, new JudgingASD { StartTime = start }.StartTime);
+            Assert.Equal("11010519491231002X", new ResultStatistics { idcard = "11010519491231002X" }.idcard);
 
             var detail = new AnswerSheetDetail { StudentObjectAnswer = "A\u001FBC\u001F" };
             Assert.Equal(new[] { "A", "BC", "" }, detail.StudentObjectAnswerArr);
@@ -48,7 +56,7 @@ namespace BELDARIO.Exam.Model.Tests
         }
 
         [Fact]
-        public void Key_comparers_drop_repeats_and_find_equals()
+        public void Key_comparers_drop_repeats()
         {
             var users = new[] { new UserInfo { UserName = "zhang" }, new UserInfo { UserName = "li" }, new UserInfo { UserName = "zhang" } };
             Assert.Equal(new[] { "zhang", "li" }, users.Distinct(new UserNameEnqualityComparer()).Select(u => u.UserName));
@@ -63,14 +71,26 @@ namespace BELDARIO.Exam.Model.Tests
             Assert.Equal(2, rows.Distinct(new GradeNameEqualityComparer()).Count());
             Assert.Equal(3, rows.Distinct(new ClassNameEqualityComparer()).Count());
 
-            Assert.Contains(new BaseCode { Id = 5 }, new List<BaseCode> { new BaseCode { Id = 5 } }, new BaseCodeEqualityComparer());
-            Assert.DoesNotContain(new Classe { Id = 6 }, new List<Classe> { new Classe { Id = 5 } }, new ClassEqualityComparer());
-            Assert.Contains(new ResultStatistics { KPID = 2 }, new List<ResultStatistics> { new ResultStatistics { KPID = 2 } }, new KPEqualityComparer());
-            Assert.Contains(new ProbScore { ActualSheetScore = 80 }, new List<ProbScore> { new ProbScore { ActualSheetScore = 80 } }, new ActualScoreIEqualityComparer());
-            Assert.Contains(new AnswerSheet(), new List<AnswerSheet> { new AnswerSheet() }, new AnswerSheetActualScoreIEqualityComparer());
-            Assert.Contains(new AnswerSheetDetailWithSheetAndExamInfo { SheetId = 9 },
-                new List<AnswerSheetDetailWithSheetAndExamInfo> { new AnswerSheetDetailWithSheetAndExamInfo { SheetId = 9 } },
-                new AnswerSheetDetailInfoSheetId_IEqualityComparer());
+            Assert.Equal(2, new[] { new BaseCode { Id = 5 }, new BaseCode { Id = 5 }, new BaseCode() }.Distinct(new BaseCodeEqualityComparer()).Count());
+            Assert.Equal(2, new[] { new Classe { Id = 5 }, new Classe { Id = 5 }, new Classe { Id = 6 } }.Distinct(new ClassEqualityComparer()).Count());
+            Assert.Equal(2, new[] { new ProbScore { ActualSheetScore = 80 }, new ProbScore { ActualSheetScore = 80 }, new ProbScore() }
+                .Distinct(new ActualScoreIEqualityComparer()).Count());
+            Assert.Equal(2, new[] { new AnswerSheet { TotalScore = 80 }, new AnswerSheet { TotalScore = 80 }, new AnswerSheet() }
+                .Distinct(new AnswerSheetActualScoreIEqualityComparer()).Count());
+            Assert.Equal(2, new[] { new AnswerSheetDetailWithSheetAndExamInfo { SheetId = 9 }, new AnswerSheetDetailWithSheetAndExamInfo { SheetId = 9 },
+                new AnswerSheetDetailWithSheetAndExamInfo() }.Distinct(new AnswerSheetDetailInfoSheetId_IEqualityComparer()).Count());
+
+            var results = new[] { Result(1), Result(1), Result(2) };
+            foreach (var comparer in new IEqualityComparer<ResultStatistics>[] { new SheetEqualityComparer(), new KPEqualityComparer(),
+                new DetailsEqualityComparer(), new ProblemEqualityComparer(), new ProbIDEqualityComparer() })
+            {
+                Assert.Equal(2, results.Distinct(comparer).Count());
+            }
+        }
+
+        private static ResultStatistics Result(int key)
+        {
+            return new ResultStatistics { Id = key, StudentNO = key.ToString(), KPID = key, ProblemTypeID = key, ProID = key };
         }
 
         [Fact]

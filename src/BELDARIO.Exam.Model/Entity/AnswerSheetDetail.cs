@@ -294,7 +294,7 @@ namespace BELDARIO.Exam.Model.Entity
 
         public int GetHashCode(AnswerSheetDetailWithSheetAndExamInfo obj)
         {
-            return obj.GetHashCode();
+            return obj.SheetId.GetHashCode();
         }
 
         #endregion

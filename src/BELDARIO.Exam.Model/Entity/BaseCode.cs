@@ -18,7 +18,7 @@ namespace BELDARIO.Exam.Model.Entity
         /// </summary>
 
         private string _name;
-        public string Name { get { return _name.Trim(); } set { _name = value; } }
+        public string Name { get { return _name?.Trim(); } set { _name = value; } }
 
         /// <summary>
         /// 上一级代码的PID，如果为一级代码，则为null。
@@ -60,7 +60,7 @@ namespace BELDARIO.Exam.Model.Entity
 
         public int GetHashCode(BaseCode obj)
         {
-            return obj.GetHashCode();
+            return obj.Id.GetHashCode();
         }
 
         #endregion

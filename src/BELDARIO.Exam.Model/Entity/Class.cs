@@ -146,7 +146,7 @@ namespace BELDARIO.Exam.Model.Entity
 
         public int GetHashCode(Classe obj)
         {
-            return obj.GetHashCode();
+            return obj.Id.GetHashCode();
         }
         #endregion
     }

@@ -102,7 +102,7 @@ namespace BELDARIO.Exam.Model.Entity
 
         public int GetHashCode(ProbScore obj)
         {
-            return obj.GetHashCode();
+            return obj.ActualSheetScore.GetHashCode();
         }
     }
 
@@ -126,7 +126,7 @@ namespace BELDARIO.Exam.Model.Entity
 
         public int GetHashCode(AnswerSheet obj)
         {
-            return obj.GetHashCode();
+            return obj.TotalScore.GetHashCode();
         }
     }
 

@@ -105,7 +105,7 @@ namespace BELDARIO.Exam.Model.Entity
         public Double? ModifiedDifficulty
         {
             get { return _modifiedDifficulty; }
-             internal set { _modifiedDifficulty = (Int32)(value * 100) / 100d; }
+             internal set { _modifiedDifficulty = (Int32?)(value * 100) / 100d; }
         }
         private Double? _modifiedDiscrimination;
         /// <summary>
@@ -114,7 +114,7 @@ namespace BELDARIO.Exam.Model.Entity
         public Double? ModifiedDiscrimination
         {
             get { return _modifiedDiscrimination; }
-            internal set { _modifiedDiscrimination = (Int32)(value * 100) / 100d; }
+            internal set { _modifiedDiscrimination = (Int32?)(value * 100) / 100d; }
         }
         /// <summary>
         /// 教学要求

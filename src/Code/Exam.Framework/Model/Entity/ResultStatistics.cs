@@ -145,7 +145,7 @@ namespace BELDARIO.Exam.Model.Entity
         /// <summary>
         /// 身份证号
         /// </summary>
-        public Int32?  idcard { get; set; }
+        public string  idcard { get; set; }
         /// <summary>
         /// 姓名
         /// </summary>
@@ -225,7 +225,7 @@ namespace BELDARIO.Exam.Model.Entity
 
         public int GetHashCode(ResultStatistics obj)
         {
-            return obj.GetHashCode();
+            return obj.StudentNO?.GetHashCode() ?? 0;
         }
     }
 
@@ -241,7 +241,7 @@ namespace BELDARIO.Exam.Model.Entity
         }
         public int GetHashCode(ResultStatistics obj)
         {
-            return obj.GetHashCode();
+            return obj.KPID.GetHashCode();
         }
     }
 
@@ -257,7 +257,7 @@ namespace BELDARIO.Exam.Model.Entity
         }
         public int GetHashCode(ResultStatistics obj)
         {
-            return obj.GetHashCode();
+            return obj.Id.GetHashCode();
         }
     }
 
@@ -273,7 +273,7 @@ namespace BELDARIO.Exam.Model.Entity
         }
         public int GetHashCode(ResultStatistics obj)
         {
-            return obj.GetHashCode();
+            return obj.ProblemTypeID.GetHashCode();
         }
     }
 
@@ -289,7 +289,7 @@ namespace BELDARIO.Exam.Model.Entity
         }
         public int GetHashCode(ResultStatistics obj)
         {
-            return obj.GetHashCode();
+            return obj.ProID.GetHashCode();
         }
     }
 

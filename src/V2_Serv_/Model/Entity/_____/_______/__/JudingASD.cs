@@ -36,13 +36,7 @@ namespace BELDARIO.Exam.Model.Entity
         /// <summary>
         /// 开始评卷时间
         /// </summary>
-        public DateTime StartTime
-        {
-            get
-            {
-                return DateTime.Now;
-            }
-        }
+        public DateTime StartTime { get; set; } = DateTime.Now;
 
         /// <summary>
         /// 学生总成绩
