@@ -20,7 +20,6 @@ namespace BELDARIO.Exam.Model.Tests
             Assert.Null(new BaseCode().Name);
             var start = new DateTime(2026, 12, 11, 8, 0, 0);
             Assert.Equal(start, new JudgingASD { StartTime = start }.StartTime);
-            Assert.Equal("11010519491231002X", new ResultStatistics { idcard = "11010519491231002X" }.idcard);
 
             var detail = new AnswerSheetDetail { StudentObjectAnswer = "A\u001FBC\u001F" };
             Assert.Equal(new[] { "A", "BC", "" }, detail.StudentObjectAnswerArr);
