@@ -107,10 +107,10 @@ namespace BELDARIO.Exam.Enum
         public static string GetDescription(Type enumType, string enumText)
         {
             if (string.IsNullOrEmpty(enumText)) return null;
-            object dicKey = enumDesciption[enumType];
-            if (dicKey != null && !string.IsNullOrEmpty(enumText))
+            object descriptions = enumDesciption[enumType];
+            if (descriptions != null && !string.IsNullOrEmpty(enumText))
             {
-                return ((Dictionary<string, string>)dicKey)[enumText];
+                return ((Dictionary<string, string>)descriptions)[enumText];
             }
             else
             {
@@ -128,11 +128,6 @@ namespace BELDARIO.Exam.Enum
         {
             string[] enumText = System.Enum.GetNames(enumType);
             Array enumValues = System.Enum.GetValues(enumType);
-            List<Int32> values = new List<int>();
-            foreach (var item in enumValues)
-            {
-                values.Add((int)item);
-            }
             List<string> enumDesciption = new List<string>();
             foreach (string item in enumText)
             {
@@ -161,8 +156,7 @@ namespace BELDARIO.Exam.Enum
             if (value == null) return "";
             Type t = value.GetType();
             string s = System.Enum.GetName(t, value);
-            string r = EnumDescription.GetDescription(t, s);
-            return r;
+            return EnumDescription.GetDescription(t, s);
         }
 
 

@@ -105,7 +105,7 @@ namespace BELDARIO.Exam.Model.Entity
                         Math.Round(
                             CoundOfJudged * 100.0 / TotalASDByTeacher, 0));
                 }
-                return (int)(_coundOfJudgedPercent ?? -1);
+                return _coundOfJudgedPercent ?? -1;
             }
         }
 
@@ -144,7 +144,7 @@ namespace BELDARIO.Exam.Model.Entity
                         Math.Round(
                         CountOfAmbiguous * 100.0 / TotalASDByTeacher, 0));
                 }
-                return (int)(_countOfAmbiguousPercent ?? -1);
+                return _countOfAmbiguousPercent ?? -1;
             }
         }   
 
@@ -189,7 +189,7 @@ namespace BELDARIO.Exam.Model.Entity
                         Math.Round(
                         CoundOfJudging * 100.0 / TotalASDByTeacher, 0));
                 }
-                return (int)(_coundOfJudgingPercent ?? -1);
+                return _coundOfJudgingPercent ?? -1;
             }
         }
 
@@ -212,7 +212,7 @@ namespace BELDARIO.Exam.Model.Entity
                         Math.Round(
                         Remainder * 100.0 / TotalASDByTeacher, 0));
                 }
-                return (int)(_remainderPercent ?? -1);
+                return _remainderPercent ?? -1;
             }
         }
     }

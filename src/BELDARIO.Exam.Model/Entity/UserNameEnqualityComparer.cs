@@ -9,7 +9,7 @@ namespace BELDARIO.Exam.Model.Entity
 
         public bool Equals(UserInfo obj1, UserInfo obj2)
         {
-            if ((object)obj1 == null || (object)obj2 == null)
+            if (obj1 == null || obj2 == null)
             {
                 return false;
             }
