@@ -15,6 +15,7 @@ namespace BELDARIO.Exam.Model.Filter
             InitProperty("ExamId", Framework.Model.Criterion.CriteriaOperator.Equal);
             InitProperty("OrgCode", Framework.Model.Criterion.CriteriaOperator.Equal);
             InitProperty("FirstAudit", Framework.Model.Criterion.CriteriaOperator.Equal);
+            InitProperty("SecondAudit", Framework.Model.Criterion.CriteriaOperator.Equal);
             //OrgCodes
             InitProperty("OrgCodes", Framework.Model.Criterion.CriteriaOperator.In);
             //ParentOrgId
