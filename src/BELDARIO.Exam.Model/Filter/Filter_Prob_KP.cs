@@ -91,6 +91,8 @@ namespace BELDARIO.Exam.Model.Filter
             KPID = null;
             ID_NotIn = null;
             State = null;
+            ID = null;
+            OnlyNonPaperProblem = null;
         }
         #endregion
     }
