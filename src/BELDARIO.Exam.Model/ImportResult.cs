@@ -344,7 +344,7 @@ namespace BELDARIO.Exam.Model
             get { return _donePercent; }
             internal set
             {
-                if (value >= 0 || value <= 100)
+                if (value >= 0 && value <= 100)
                     _donePercent = value;
                 else
                     throw new ApplicationException("只能是0到100的整数");
