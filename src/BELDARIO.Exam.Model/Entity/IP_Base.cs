@@ -5,7 +5,7 @@ namespace BELDARIO.Exam.Model.Entity
     /// <summary>
     /// 考试的 IP地址划分类
     /// </summary>
-    public class IP_Base : Entity_Root<ComBaseRole>
+    public class IP_Base : Entity_Root<IP_Base>
     {
         public string IP_End
         {
