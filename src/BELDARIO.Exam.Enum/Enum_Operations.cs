@@ -17,7 +17,7 @@ namespace BELDARIO.Exam.Enum
         /// <summary>
         /// 创建试题
         /// </summary>
-        [Description("")]
+        [Description("创建试题")]
         CreateProblem = 3,
         /// <summary>
         /// 导入试题
@@ -27,7 +27,7 @@ namespace BELDARIO.Exam.Enum
         /// <summary>
         /// 收藏试题
         /// </summary>
-        [Description("")]
+        [Description("收藏试题")]
         CollectProblem = 5,
         /// <summary>
         /// 导入套卷
